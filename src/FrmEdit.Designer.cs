@@ -2522,15 +2522,15 @@ namespace Avatar
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraEditors.DropDownButton btnEdit;
+        public DevExpress.XtraEditors.DropDownButton btnEdit;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup6;
         private DevExpress.XtraEditors.TextEdit txtPropertyAddress;
         private DevExpress.XtraEditors.TextEdit txtArea;
         private DevExpress.XtraEditors.TextEdit txtProprietor;
-        private System.Windows.Forms.Label lblReceiptNo;
-        private DevExpress.XtraEditors.ComboBoxEdit cbbStatus;
+        public System.Windows.Forms.Label lblReceiptNo;
+        public DevExpress.XtraEditors.ComboBoxEdit cbbStatus;
         private DevExpress.XtraEditors.CheckedComboBoxEdit cbbPaytype;
         private DevExpress.XtraEditors.ComboBoxEdit cbbPayee;
         private DevExpress.XtraEditors.TextEdit txtTotal;
