@@ -26,6 +26,7 @@ namespace Avatar {
             // Realty.Area keeps the text as typed and is not parsed, unlike the per-line areas
             // below.
             Realty.Area = this.txtArea.Text;
+            ReceiptMain.Item1 = this.layoutControlItem9.Text;
             ReceiptMain.Unit1 = this.cbbUnit1.Text;
             // Prefixing "0" lets an empty box parse as zero instead of throwing, and leaves a
             // positive number unchanged: "12.5" becomes "012.5", which is 12.5. A minus sign in
@@ -54,6 +55,7 @@ namespace Avatar {
             ReceiptMain.SubTotal1_1 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal1, 3);
             ReceiptMain.SubTotal1_2 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal1, 2);
             ReceiptMain.SubTotal1_3 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal1, 1);
+            ReceiptMain.Item2 = this.layoutControlItem42.Text;
             ReceiptMain.Unit2 = this.cbbUnit2.Text;
             ReceiptMain.Price2 = Convert.ToDecimal("0" + this.txtPrice2.Text);
             ReceiptMain.Months2 = Convert.ToDecimal("0" + this.txtMonths2.Text);
@@ -74,6 +76,7 @@ namespace Avatar {
             ReceiptMain.SubTotal2_1 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal2, 3);
             ReceiptMain.SubTotal2_2 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal2, 2);
             ReceiptMain.SubTotal2_3 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal2, 1);
+            ReceiptMain.Item3 = this.layoutControlItem38.Text;
             ReceiptMain.Unit3 = this.cbbUnit3.Text;
             ReceiptMain.Price3 = Convert.ToDecimal("0" + this.txtPrice3.Text);
             ReceiptMain.Months3 = Convert.ToDecimal("0" + this.txtMonths3.Text);
@@ -94,6 +97,7 @@ namespace Avatar {
             ReceiptMain.SubTotal3_1 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal3, 3);
             ReceiptMain.SubTotal3_2 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal3, 2);
             ReceiptMain.SubTotal3_3 = StringHelper.GetDigitOfNumber(ReceiptMain.SubTotal3, 1);
+            ReceiptMain.Item4 = this.layoutControlItem10.Text;
             ReceiptMain.Unit4 = this.cbbUnit4.Text;
             ReceiptMain.Price4 = Convert.ToDecimal("0" + this.txtPrice4.Text);
             ReceiptMain.Months4 = Convert.ToDecimal("0" + this.txtMonths4.Text);

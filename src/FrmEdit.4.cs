@@ -414,6 +414,11 @@ namespace Avatar
             }
         }
 
+        private void btnEdit_ShowDropDownControl(object sender, ShowDropDownControlEventArgs e)
+        {
+            ALLHelper.IsEdit = true;
+        }
+
         /// <summary>
         /// 清空
         /// </summary>

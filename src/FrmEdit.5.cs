@@ -18,17 +18,18 @@ namespace Avatar
 
             StringBuilder strSql = new StringBuilder();
 
-            strSql.Append(" select top 1 *             ");
+            strSql.Append(" select *                   ");
             strSql.Append(" from   tb_ReceiptMain      ");
             // A null IsDeleted counts as not deleted.
-            strSql.Append(" where  IsNull(IsDeleted,0) <> 1 ");
+            strSql.Append(" where  ifnull(IsDeleted,0) <> 1 ");
             // Single quotes are doubled so a name containing a quote stays inside the string
             // literal.
             strSql.Append(" and  PropertyName ='" + cbbPropertyName.Text.Trim().Replace("'", "''") + "'");
             strSql.Append(" and  RoomNo       ='" + cbbRoomNo.Text.Trim().Replace("'", "''") + "'");
-            // Together with top 1, this picks only the most recent receipt for this property and
+            // Together with limit 1, this picks only the most recent receipt for this property and
             // room.
             strSql.Append(" order  by ReceiptDate desc ");
+            strSql.Append(" limit  1 ");
 
 
             using (DataTable dtbLast = DBHelper.GetDataTable(strSql))

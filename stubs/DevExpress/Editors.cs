@@ -360,8 +360,8 @@ namespace DevExpress.XtraEditors
     {
         public bool AllowFocus
         {
-            get { return GetStyle(ControlStyles.Selectable); }
-            set { SetStyle(ControlStyles.Selectable, value); }
+            get { return TabStop; }
+            set { TabStop = value; }
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
