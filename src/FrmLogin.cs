@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 
 namespace Avatar
@@ -12,8 +13,12 @@ namespace Avatar
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Restores the skin that the main window saved when it closed.
+        /// </summary>
         private void FrmLogin_Load(object sender, EventArgs e)
         {
+            UserLookAndFeel.Default.SkinName = IniHelper.GetString("Main", "SkinName", UserLookAndFeel.Default.SkinName);
             CBoxEditHelper.InitComboBoxEdit(cbbUsername, "tb_User", "Username", false, 0);
             ActiveControl = txtPassword;
         }

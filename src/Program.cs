@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 
 namespace Avatar
 {
@@ -14,8 +13,6 @@ namespace Avatar
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            UserLookAndFeel.Default.SkinName = IniHelper.GetString("Main", "SkinName", UserLookAndFeel.Default.SkinName);
-
             while (true)
             {
                 using (FrmLogin frmLogin = new FrmLogin())

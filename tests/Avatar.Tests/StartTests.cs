@@ -31,9 +31,7 @@ namespace Avatar.Tests
             {
                 Ui.ResetData();
                 FrmMain main = Ui.StartMain();
-                ToolStripMenuItem system = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "系统管理");
-                system.ShowDropDown();
-                system.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == "切换用户").PerformClick();
+                Ui.ClickMenu(main, "系统管理", "切换用户");
                 Assert.Equal(DialogResult.Cancel, main.DialogResult);
                 Assert.True(main.IsDisposed || !main.Visible);
             });

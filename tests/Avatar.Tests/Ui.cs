@@ -127,6 +127,18 @@ namespace Avatar.Tests
             }
         }
 
+        /// <summary>Clicks a main-menu item, or an item of a main-menu drop-down.</summary>
+        public static void ClickMenu(FrmMain main, string caption, string subCaption = null)
+        {
+            ToolStripMenuItem item = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == caption);
+            if (subCaption != null)
+            {
+                item.ShowDropDown();
+                item = item.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == subCaption);
+            }
+            item.PerformClick();
+        }
+
         /// <summary>
         /// Logs in as admin and opens the main window as the program does, answering the
         /// registration dialog by closing it; returns when both tabs are open.
