@@ -165,7 +165,7 @@ namespace DevExpress.XtraEditors
         public void ShowPopup()
         {
             Control content = CreatePopupContent();
-            var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
+            var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size, Font = content.Font };
             var drop = new ToolStripDropDown { Padding = Padding.Empty };
             drop.Items.Add(host);
             drop.Show(this, new Point(0, Height));
@@ -191,7 +191,8 @@ namespace DevExpress.XtraEditors
         }
         protected override Control CreatePopupContent()
         {
-            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            var calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(FontFamily.GenericSansSerif, 8) };
+            calendar.Size = calendar.SingleMonthSize;
             if (DateTime != DateTime.MinValue) calendar.SetDate(DateTime);
             calendar.DateSelected += (s, e) =>
             {
