@@ -100,11 +100,12 @@ namespace FastReport
             return table.Rows.Count == 0 ? "" : Convert.ToString(table.Rows[0][column]);
         }
 
-        /// <summary>Shows the prepared texts in a modal preview window.</summary>
+        /// <summary>Shows the prepared texts in a modal preview window; Esc closes it.</summary>
         public void Show()
         {
-            using (var form = new Form { Text = "Preview - " + name, AutoScroll = true, StartPosition = FormStartPosition.CenterScreen, BackColor = Color.White, ShowInTaskbar = false })
+            using (var form = new Form { Text = "Preview - " + name, AutoScroll = true, StartPosition = FormStartPosition.CenterScreen, BackColor = Color.White, ShowInTaskbar = false, KeyPreview = true })
             {
+                form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.Close(); };
                 foreach (TextObject text in texts)
                 {
                     form.Controls.Add(new Label
