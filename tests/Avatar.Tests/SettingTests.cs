@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace Avatar.Tests
+{
+    public class SettingTests
+    {
+        /// <summary>A fresh database with property P1 and its room 101 (88.5), and the main window open.</summary>
+        private static FrmMain Start()
+        {
+            Ui.ResetData();
+            DBHelper.Execute("insert into tb_Property (Id, PropertyName, PropertyAddress) values (1, 'P1', 'A1'); insert into tb_Realty (PropertyId, RoomNo, Proprietor, Area) values (1, '101', 'Z', '88.5')");
+            FrmMain main = Ui.StartMain();
+            Ui.Messages.Clear();
+            return main;
+        }
+
+        /// <summary>Opens a screen from the main menu as the user does.</summary>
+        private static T Open<T>(FrmMain main, string caption) where T : Form
+        {
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == caption).PerformClick();
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
+        private static void Click(Control form, string button)
+        {
+            Ui.Find<SimpleButton>(form, button).PerformClick();
+        }
+
+        /// <summary>Room 101 of P1, 平方, price 1.5, 3 months, saved with 开单.</summary>
+        private static void SaveReceipt()
+        {
+            FrmEdit edit = FrmEdit.Instance;
+            Ui.Find<GridLookUpEdit>(edit, "cbbPropertyName").Text = "P1";
+            Ui.Find<GridLookUpEdit>(edit, "cbbRoomNo").Text = "101";
+            Ui.Find<ComboBoxEdit>(edit, "cbbUnit1").Text = "平方";
+            Ui.Find<TextEdit>(edit, "txtPrice1").Text = "1.5";
+            Ui.Find<TextEdit>(edit, "txtMonths1").Text = "3";
+            Click(edit, "btnAdd");
+        }
+
+        private static DataRow LastReceipt()
+        {
+            return DBHelper.GetDataTable("select * from tb_ReceiptMain order by rowid desc limit 1").Rows[0];
+        }
+
+        private static bool Shows(Control root, string text)
+        {
+            return root.Controls.Cast<Control>().Any(c => (c is Label && c.Text == text) || Shows(c, text));
+        }
+
+        [Fact]
+        public void DecimalsChangeTheRoundingOfASavedReceipt()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmSetting setting = Open<FrmSetting>(main, "系统设置");
+                Assert.Equal("2", Ui.Find<ComboBoxEdit>(setting, "cbbDecimals").Text);
+                Ui.Find<ComboBoxEdit>(setting, "cbbDecimals").Text = "1";
+                Click(setting, "btnSave");
+                SaveReceipt();
+                DataRow row = LastReceipt();
+                Assert.Equal("398.3", row["SubTotal1"]);
+                Assert.Equal("398.3", row["Total"]);
+            });
+        }
+
+        [Fact]
+        public void ADictionaryEntryRenamesAnEditorCaptionAndTheSavedFeeLineName()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmTranslate translate = Open<FrmTranslate>(main, "数据字典");
+                Ui.Find<TextEdit>(translate, "txtCaption").Text = "公共照明费";
+                Ui.Find<TextEdit>(translate, "txtContent").Text = "路灯费";
+                Click(translate, "btnAdd");
+                Assert.True(Shows(FrmEdit.Instance, "路灯费"));
+                Assert.False(Shows(FrmEdit.Instance, "公共照明费"));
+                SaveReceipt();
+                Assert.Equal("路灯费", LastReceipt()["Item1"]);
+            });
+        }
+
+        [Fact]
+        public void ChangedAndDeletedEntriesStillFindTheOriginalCaptionAndMenuCaptionsFollow()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmTranslate translate = Open<FrmTranslate>(main, "数据字典");
+                TextEdit caption = Ui.Find<TextEdit>(translate, "txtCaption");
+                TextEdit content = Ui.Find<TextEdit>(translate, "txtContent");
+                Click(translate, "btnEdit");
+                Click(translate, "btnAdd");
+                caption.Text = "单据统计";
+                content.Text = "收费统计";
+                Click(translate, "btnAdd");
+                Assert.Contains(main.MainMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "收费统计");
+
+                caption.Text = "单据统计";
+                content.Text = "统计";
+                Click(translate, "btnAdd");
+                caption.Text = "公共照明费";
+                content.Text = "路灯费";
+                Click(translate, "btnAdd");
+                Assert.Equal(new[] { "请先选择一条记录！", "请输入原标题和显示标题！", "该原标题已存在！" }, Ui.Messages);
+
+                var view = Ui.Find<GridControl>(translate, "gridControl1").DefaultView;
+                view.FocusedRowHandle = 1;
+                Assert.Equal("公共照明费", caption.Text);
+                content.Text = "照明费";
+                Click(translate, "btnEdit");
+                Assert.True(Shows(FrmEdit.Instance, "照明费"));
+                view.FocusedRowHandle = 1;
+                Click(translate, "btnDelete");
+                Assert.True(Shows(FrmEdit.Instance, "公共照明费"));
+                Assert.False(Shows(FrmEdit.Instance, "照明费"));
+            });
+        }
+
+        [Fact]
+        public void NumberingUsesThePrefixAndDigitsAndSkipsANumberInUse()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmReceiptNo receiptNo = Open<FrmReceiptNo>(main, "单据编号");
+                Ui.Find<TextEdit>(receiptNo, "txtPrefix").Text = "SF";
+                Ui.Find<ComboBoxEdit>(receiptNo, "cbbDigits").Text = "4";
+                Click(receiptNo, "btnSave");
+                Assert.Equal("SF0001", FrmEdit.Instance.lblReceiptNo.Text);
+
+                DBHelper.Execute("insert into tb_ReceiptMain (ReceiptNo, Total) values ('SF0001', '1')");
+                SaveReceipt();
+                Assert.Equal("SF0002", LastReceipt()["ReceiptNo"]);
+                Assert.Equal("SF0003", FrmEdit.Instance.lblReceiptNo.Text);
+            });
+        }
+
+        [Fact]
+        public void StatisticsCountAndSumReceiptsInTheDateRangeLeavingOutDeletedOnes()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start();
+                const string sql = "insert into tb_ReceiptMain (ReceiptNo, PropertyName, ReceiptDate, Total, IsDeleted) values (@p0, @p1, @p2, @p3, @p4)";
+                DBHelper.Execute(sql, "1", "P1", "2024-03-01 00:00:00", "100.1", 0);
+                DBHelper.Execute(sql, "2", "P1", "2024-03-31 23:59:59", "200.2", 0);
+                DBHelper.Execute(sql, "3", "P2", "2024-03-15 10:00:00", "50", 0);
+                DBHelper.Execute(sql, "4", "P2", "2024-03-15 11:00:00", "70", 1);
+                DBHelper.Execute(sql, "5", "P1", "2024-02-29 23:59:59", "9", 0);
+                DBHelper.Execute(sql, "6", "P1", "2024-04-01 00:00:00", "9", 0);
+
+                FrmStat stat = Open<FrmStat>(main, "单据统计");
+                Ui.Find<DateEdit>(stat, "deBeginDate").DateTime = new DateTime(2024, 3, 1);
+                Ui.Find<DateEdit>(stat, "deEndDate").DateTime = new DateTime(2024, 3, 31);
+                Click(stat, "btnStat");
+                var dt = (DataTable)Ui.Find<GridControl>(stat, "gridControl1").DataSource;
+                Assert.Equal(new[] { "P1 2 300.30", "P2 1 50.00" }, dt.Rows.Cast<DataRow>().Select(r => r["PropertyName"] + " " + r["ReceiptCount"] + " " + r["TotalMoney"]));
+                Assert.Equal("合计：单据 3 张，金额 350.30", Ui.Find<LabelControl>(stat, "lblTotal").Text);
+
+                Ui.Find<DateEdit>(stat, "deEndDate").Text = "";
+                Click(stat, "btnStat");
+                Assert.Equal(new[] { "请选择起始日期和结束日期！" }, Ui.Messages);
+            });
+        }
+    }
+}
