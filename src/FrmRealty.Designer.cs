@@ -20,7 +20,6 @@ namespace Avatar
             this.pnlTop = new DevExpress.XtraEditors.PanelControl();
             this.lblPropertyName = new DevExpress.XtraEditors.LabelControl();
             this.cbbPropertyName = new DevExpress.XtraEditors.GridLookUpEdit();
-            this.gridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.lblRoomNo = new DevExpress.XtraEditors.LabelControl();
             this.txtRoomNo = new DevExpress.XtraEditors.TextEdit();
             this.lblProprietor = new DevExpress.XtraEditors.LabelControl();
@@ -35,10 +34,8 @@ namespace Avatar
             this.colRoomNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colProprietor = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colArea = new DevExpress.XtraGrid.Columns.GridColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).BeginInit();
             this.pnlTop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cbbPropertyName.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit1View)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.SuspendLayout();
@@ -57,7 +54,6 @@ namespace Avatar
             this.pnlTop.Controls.Add(this.btnUpdate);
             this.pnlTop.Controls.Add(this.btnDelete);
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlTop.Location = new System.Drawing.Point(0, 0);
             this.pnlTop.Name = "pnlTop";
             this.pnlTop.Size = new System.Drawing.Size(900, 96);
             this.pnlTop.TabIndex = 0;
@@ -74,20 +70,10 @@ namespace Avatar
             this.cbbPropertyName.EditValue = "";
             this.cbbPropertyName.Location = new System.Drawing.Point(90, 16);
             this.cbbPropertyName.Name = "cbbPropertyName";
-            this.cbbPropertyName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cbbPropertyName.Properties.NullText = "";
-            this.cbbPropertyName.Properties.PopupView = this.gridLookUpEdit1View;
             this.cbbPropertyName.Size = new System.Drawing.Size(240, 24);
             this.cbbPropertyName.TabIndex = 0;
             this.cbbPropertyName.EditValueChanged += new System.EventHandler(this.cbbPropertyName_EditValueChanged);
-            // 
-            // gridLookUpEdit1View
-            // 
-            this.gridLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
-            this.gridLookUpEdit1View.Name = "gridLookUpEdit1View";
-            this.gridLookUpEdit1View.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.gridLookUpEdit1View.OptionsView.ShowGroupPanel = false;
             // 
             // lblRoomNo
             // 
@@ -162,13 +148,9 @@ namespace Avatar
             // gridControl1
             // 
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControl1.Location = new System.Drawing.Point(0, 96);
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(900, 504);
             this.gridControl1.TabIndex = 1;
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gridView1});
             // 
             // gridView1
             // 
@@ -176,11 +158,9 @@ namespace Avatar
             this.colRoomNo,
             this.colProprietor,
             this.colArea});
-            this.gridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
-            this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
             // 
@@ -216,10 +196,8 @@ namespace Avatar
             this.Name = "FrmRealty";
             this.Text = "房间管理";
             this.Load += new System.EventHandler(this.FrmRealty_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).EndInit();
             this.pnlTop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cbbPropertyName.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEdit1View)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.ResumeLayout(false);
@@ -230,7 +208,6 @@ namespace Avatar
         private DevExpress.XtraEditors.PanelControl pnlTop;
         private DevExpress.XtraEditors.LabelControl lblPropertyName;
         private DevExpress.XtraEditors.GridLookUpEdit cbbPropertyName;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridLookUpEdit1View;
         private DevExpress.XtraEditors.LabelControl lblRoomNo;
         private DevExpress.XtraEditors.TextEdit txtRoomNo;
         private DevExpress.XtraEditors.LabelControl lblProprietor;
