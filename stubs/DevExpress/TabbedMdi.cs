@@ -73,7 +73,9 @@ namespace DevExpress.XtraTabbedMdi
             foreach (Form child in client.Controls.OfType<Form>()) AddPage(child);
             client.ControlAdded += (s, e) => { if (e.Control is Form child) AddPage(child); };
             client.ControlRemoved += (s, e) => RemovePage(e.Control as Form);
-            strip.SelectedIndexChanged += (s, e) => { if (SelectedPage != null) Activate(SelectedPage); };
+            // The pages stay hidden (the children show in the MDI area): under Mono a shown page
+            // can keep an old position over the tab headers and hide them.
+            strip.SelectedIndexChanged += (s, e) => { strip.SelectedTab?.Hide(); if (SelectedPage != null) Activate(SelectedPage); };
             strip.MouseUp += (s, e) => { if (e.Button == MouseButtons.Middle) ClosePageAt(e.Location); };
             strip.MouseDoubleClick += (s, e) => ClosePageAt(e.Location);
         }
