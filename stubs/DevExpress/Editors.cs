@@ -346,8 +346,13 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
             if (filling) return;
             // Typed text that names a row selects it; other text leaves no row selected.
+            if (SelectedIndex >= 0 && GetItemText(SelectedItem) == Text)
+            {
+                RaiseIfChanged();
+                return;
+            }
             int index = FindStringExact(Text);
-            if (index != SelectedIndex && (index >= 0 || SelectedIndex >= 0))
+            if (index >= 0 || SelectedIndex >= 0)
             {
                 string typed = Text;
                 SelectedIndex = index;
