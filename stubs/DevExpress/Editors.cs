@@ -47,7 +47,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-        public bool ReadOnly { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -100,8 +99,6 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form { }
-
-    public class XtraUserControl : UserControl { }
 
     public class PanelControl : Panel, ISupportInitialize
     {
@@ -427,11 +424,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A modal message window with the text in a label and one button per answer.</summary>
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text)
-        {
-            return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None);
-        }
-
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             using (var form = new XtraForm { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false })

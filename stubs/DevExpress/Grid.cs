@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public bool Visible { get; set; }
         public int VisibleIndex { get; set; } = -1;
-        public int Width { get; set; } = 100;
     }
 
     public class GridColumnCollection : List<GridColumn>
@@ -77,15 +76,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         private int lastRowHandle = -1;
-        public GridView() { }
-        public GridView(GridControl grid) { GridControl = grid; }
         public GridColumnCollection Columns { get; } = new GridColumnCollection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event EventHandler DoubleClick;
 
         private DataGridView Table { get { return GridControl?.Table; } }
 
@@ -117,13 +113,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return row == null || !row.Table.Columns.Contains(fieldName) ? null : row[fieldName];
         }
 
-        /// <summary>Ends the cell edit so the typed value reaches the DataSource.</summary>
-        public void PostEditor()
-        {
-            Table?.EndEdit();
-            GridControl?.BindingContext?[GridControl.DataSource]?.EndCurrentEdit();
-        }
-
         internal void RaiseFocusedRowChanged()
         {
             int now = FocusedRowHandle;
@@ -133,7 +122,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, now));
         }
 
-        internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
     }
 }
 
@@ -163,7 +151,6 @@ namespace DevExpress.XtraGrid
         {
             Controls.Add(Table);
             Table.CurrentCellChanged += (s, e) => (mainView as GridView)?.RaiseFocusedRowChanged();
-            Table.CellDoubleClick += (s, e) => (mainView as GridView)?.RaiseDoubleClick();
             Table.DataError += (s, e) => e.ThrowException = false;
         }
 
@@ -193,7 +180,7 @@ namespace DevExpress.XtraGrid
             Table.ReadOnly = view != null && !view.OptionsBehavior.Editable;
             Table.AutoSizeColumnsMode = view == null || view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (GridColumn column in columns)
-                Table.Columns.Add(new DataGridViewTextBoxColumn { Name = column.FieldName, DataPropertyName = column.FieldName, HeaderText = column.Caption ?? column.FieldName, Width = column.Width });
+                Table.Columns.Add(new DataGridViewTextBoxColumn { Name = column.FieldName, DataPropertyName = column.FieldName, HeaderText = column.Caption ?? column.FieldName });
             Table.DataSource = dataSource;
             view?.RaiseFocusedRowChanged();
         }

@@ -32,7 +32,6 @@ namespace DevExpress.Utils
     /// <summary>A list of images; the serialized ImageStream is not read.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public Size ImageSize { get; set; }
         public ImageCollectionStreamer ImageStream { get; set; }
