@@ -1,6 +1,6 @@
 namespace Avatar
 {
-    partial class FrmPaytype
+    partial class FrmContent
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -48,7 +48,6 @@ namespace Avatar
             this.lblContent.Location = new System.Drawing.Point(15, 19);
             this.lblContent.Name = "lblContent";
             this.lblContent.Size = new System.Drawing.Size(70, 20);
-            this.lblContent.Text = "收款方式";
             // 
             // txtContent
             // 
@@ -103,20 +102,18 @@ namespace Avatar
             // 
             // colContent
             // 
-            this.colContent.Caption = "收款方式";
             this.colContent.FieldName = "Content";
             this.colContent.Name = "colContent";
             this.colContent.Visible = true;
             this.colContent.VisibleIndex = 0;
             // 
-            // FrmPaytype
+            // FrmContent
             // 
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.pnlTop);
-            this.Name = "FrmPaytype";
-            this.Text = "收款方式";
-            this.Load += new System.EventHandler(this.FrmPaytype_Load);
+            this.Name = "FrmContent";
+            this.Load += new System.EventHandler(this.FrmContent_Load);
             this.pnlTop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

@@ -40,34 +40,5 @@ namespace Avatar
             object id = GetFocusedId(grid);
             return id != null && DBHelper.Execute("delete from " + table + " where Id = @p0", id);
         }
-
-        #region 文字列表（tb_Paytype、tb_Remark、tb_Status 的 Content 列）
-        public static void BindContent(GridControl grid, string table, int rowHandle)
-        {
-            Bind(grid, rowHandle, "select Id, Content from " + table + " order by Id");
-        }
-
-        public static bool AddContent(GridControl grid, string table, string content)
-        {
-            if (!DBHelper.Execute("insert into " + table + " (Content) values (@p0)", content)) return false;
-            BindContent(grid, table, int.MaxValue);
-            return true;
-        }
-
-        public static bool UpdateContent(GridControl grid, string table, string content)
-        {
-            object id = GetFocusedId(grid);
-            if (id == null || !DBHelper.Execute("update " + table + " set Content = @p0 where Id = @p1", content, id)) return false;
-            BindContent(grid, table, grid.DefaultView.FocusedRowHandle);
-            return true;
-        }
-
-        public static bool DeleteContent(GridControl grid, string table)
-        {
-            if (!Delete(grid, table)) return false;
-            BindContent(grid, table, grid.DefaultView.FocusedRowHandle);
-            return true;
-        }
-        #endregion
     }
 }
