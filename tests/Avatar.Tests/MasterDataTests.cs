@@ -7,31 +7,9 @@ namespace Avatar.Tests
 {
     public class MasterDataTests
     {
-        /// <summary>Opens the screen through the main menu, as a user does.</summary>
-        private static T Open<T>(FrmMain main, string caption) where T : Form
-        {
-            foreach (ToolStripMenuItem top in main.MainMenuStrip.Items.OfType<ToolStripMenuItem>())
-            {
-                top.ShowDropDown();
-                ToolStripMenuItem item = top.Text == caption ? top : top.DropDownItems.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == caption);
-                top.HideDropDown();
-                if (item == null) continue;
-                item.PerformClick();
-                break;
-            }
-            T form = main.MdiChildren.OfType<T>().Last();
-            Assert.True(form.Visible);
-            return form;
-        }
-
         private static void Type(Control form, string name, string text)
         {
             Ui.Find<Control>(form, name).Text = text;
-        }
-
-        private static void Click(Control form, string name)
-        {
-            Ui.Find<SimpleButton>(form, name).PerformClick();
         }
 
         private static void Pick(Control form, int row)
@@ -66,21 +44,21 @@ namespace Avatar.Tests
             {
                 Ui.ResetData();
                 FrmMain main = Start();
-                FrmProperty property = Open<FrmProperty>(main, "物业管理");
+                FrmProperty property = Ui.Open<FrmProperty>(main, "物业管理");
                 foreach (string name in new[] { "阳光花园", "翠湖苑" })
                 {
                     Type(property, "txtPropertyName", name);
                     Type(property, "txtPropertyAddress", name + "路 1 号");
-                    Click(property, "btnAdd");
+                    Ui.Click(property, "btnAdd");
                 }
                 Assert.Equal(new[] { "翠湖苑", "阳光花园" }, Items(FrmEdit.Instance, "cbbPropertyName"));
 
                 Pick(property, 0);
                 Assert.Equal("阳光花园路 1 号", Ui.Find<TextEdit>(property, "txtPropertyAddress").Text);
                 Type(property, "txtPropertyName", "阳光新城");
-                Click(property, "btnUpdate");
+                Ui.Click(property, "btnUpdate");
                 Pick(property, 1);
-                Click(property, "btnDelete");
+                Ui.Click(property, "btnDelete");
                 Assert.Equal(new[] { "阳光新城" }, Items(FrmEdit.Instance, "cbbPropertyName"));
                 Assert.Empty(Ui.Messages);
             });
@@ -95,10 +73,10 @@ namespace Avatar.Tests
                 DBHelper.Execute("insert into tb_Property (PropertyName, PropertyAddress) values ('阳光花园', 'A'), ('翠湖苑', 'B')");
                 FrmMain main = Start();
                 Ui.Find<GridLookUpEdit>(FrmEdit.Instance, "cbbPropertyName").Text = "阳光花园";
-                FrmRealty realty = Open<FrmRealty>(main, "房间管理");
+                FrmRealty realty = Ui.Open<FrmRealty>(main, "房间管理");
                 var grid = Ui.Find<DevExpress.XtraGrid.GridControl>(realty, "gridControl1").DefaultView;
                 Type(realty, "txtRoomNo", "101");
-                Click(realty, "btnAdd");
+                Ui.Click(realty, "btnAdd");
                 Assert.Equal(new[] { "请先选择物业！" }, Ui.Messages);
                 Assert.Equal(0, grid.RowCount);
 
@@ -109,21 +87,21 @@ namespace Avatar.Tests
                     Type(realty, "txtRoomNo", room);
                     Type(realty, "txtProprietor", "张三");
                     Type(realty, "txtArea", "12.5");
-                    Click(realty, "btnAdd");
+                    Ui.Click(realty, "btnAdd");
                 }
                 property.Text = "翠湖苑";
                 Assert.Equal(0, grid.RowCount);
                 Type(realty, "txtRoomNo", "201");
-                Click(realty, "btnAdd");
+                Ui.Click(realty, "btnAdd");
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal(new[] { "101", "102" }, Items(FrmEdit.Instance, "cbbRoomNo"));
 
                 property.Text = "阳光花园";
                 Pick(realty, 0);
                 Type(realty, "txtRoomNo", "103");
-                Click(realty, "btnUpdate");
+                Ui.Click(realty, "btnUpdate");
                 Pick(realty, 1);
-                Click(realty, "btnDelete");
+                Ui.Click(realty, "btnDelete");
                 Assert.Equal(new[] { "103" }, Items(FrmEdit.Instance, "cbbRoomNo"));
                 Ui.Find<GridLookUpEdit>(FrmEdit.Instance, "cbbRoomNo").Text = "103";
                 Assert.Equal("12.5", Ui.Find<TextEdit>(FrmEdit.Instance, "txtArea").Text);
@@ -143,25 +121,25 @@ namespace Avatar.Tests
             {
                 Ui.ResetData();
                 FrmMain main = Start();
-                FrmPaytype paytype = Open<FrmPaytype>(main, "收款方式");
+                FrmPaytype paytype = Ui.Open<FrmPaytype>(main, "收款方式");
                 foreach (string text in new[] { "现金", "微信", "支付宝" })
                 {
                     Type(paytype, "txtContent", text);
-                    Click(paytype, "btnAdd");
+                    Ui.Click(paytype, "btnAdd");
                 }
                 Pick(paytype, 0);
                 Type(paytype, "txtContent", "转账");
-                Click(paytype, "btnUpdate");
+                Ui.Click(paytype, "btnUpdate");
                 Pick(paytype, 1);
-                Click(paytype, "btnDelete");
+                Ui.Click(paytype, "btnDelete");
 
-                FrmStatus status = Open<FrmStatus>(main, "单据状态");
+                FrmStatus status = Ui.Open<FrmStatus>(main, "单据状态");
                 Type(status, "txtContent", "已收款");
-                Click(status, "btnAdd");
+                Ui.Click(status, "btnAdd");
                 Assert.Equal(new[] { "已收款" }, Items(FrmEdit.Instance, "cbbStatus"));
-                FrmRemark remark = Open<FrmRemark>(main, "备注");
+                FrmRemark remark = Ui.Open<FrmRemark>(main, "备注");
                 Type(remark, "txtContent", "押金另收");
-                Click(remark, "btnAdd");
+                Ui.Click(remark, "btnAdd");
 
                 Restart(main);
                 var paytypes = Ui.Find<CheckedComboBoxEdit>(FrmEdit.Instance, "cbbPaytype").Properties.Items;
@@ -178,25 +156,25 @@ namespace Avatar.Tests
             {
                 Ui.ResetData();
                 FrmMain main = Start();
-                FrmUser user = Open<FrmUser>(main, "用户管理");
+                FrmUser user = Ui.Open<FrmUser>(main, "用户管理");
                 Pick(user, 0);
                 Type(user, "txtUsername", " ");
-                Click(user, "btnAdd");
-                Click(user, "btnUpdate");
+                Ui.Click(user, "btnAdd");
+                Ui.Click(user, "btnUpdate");
                 Assert.Equal(new[] { "用户名不能为空！", "用户名不能为空！" }, Ui.Messages);
                 Assert.Equal(1, Ui.Find<DevExpress.XtraGrid.GridControl>(user, "gridControl1").DefaultView.RowCount);
 
                 Type(user, "txtUsername", "小王");
                 Type(user, "txtPassword", "pw");
                 Ui.Find<ComboBoxEdit>(user, "cbbPower").Text = "操作员";
-                Click(user, "btnAdd");
+                Ui.Click(user, "btnAdd");
                 Type(user, "txtUsername", "小李");
-                Click(user, "btnAdd");
+                Ui.Click(user, "btnAdd");
                 Pick(user, 2);
                 Ui.Find<ComboBoxEdit>(user, "cbbPower").Text = "管理员";
-                Click(user, "btnUpdate");
+                Ui.Click(user, "btnUpdate");
                 Pick(user, 1);
-                Click(user, "btnDelete");
+                Ui.Click(user, "btnDelete");
                 Assert.Equal(2, Ui.Messages.Count);
 
                 Assert.True(Ui.Login("admin", "admin"));
@@ -215,13 +193,13 @@ namespace Avatar.Tests
             {
                 Ui.ResetData();
                 FrmMain main = Start();
-                FrmEditPassword form = Open<FrmEditPassword>(main, "修改密码");
+                FrmEditPassword form = Ui.Open<FrmEditPassword>(main, "修改密码");
                 foreach (string[] entry in new[] { new[] { "wrong", "new1", "new1" }, new[] { "admin", "", "" }, new[] { "admin", "new1", "new2" }, new[] { "admin", "new1", "new1" } })
                 {
                     Type(form, "txtOldPassword", entry[0]);
                     Type(form, "txtNewPassword", entry[1]);
                     Type(form, "txtRepeatPassword", entry[2]);
-                    Click(form, "btnOk");
+                    Ui.Click(form, "btnOk");
                 }
                 Assert.Equal(new[] { "原密码错误！", "新密码不能为空！", "两次输入的新密码不一致！", "密码修改成功！" }, Ui.Messages);
                 Assert.False(Ui.Login("admin", "admin"));

@@ -24,25 +24,9 @@ namespace Avatar.Tests
             return Ui.StartMain();
         }
 
-        /// <summary>Fills the editor so that the first fee line is 1.5 x 3 x 88.5 = 398.25.</summary>
-        private static void Fill()
-        {
-            Ui.Find<GridLookUpEdit>(FrmEdit.Instance, "cbbPropertyName").Text = "P1";
-            Ui.Find<GridLookUpEdit>(FrmEdit.Instance, "cbbRoomNo").Text = "101";
-            Ui.Find<ComboBoxEdit>(FrmEdit.Instance, "cbbUnit1").Text = "平方";
-            Ui.Find<TextEdit>(FrmEdit.Instance, "txtPrice1").Text = "1.5";
-            Ui.Find<TextEdit>(FrmEdit.Instance, "txtMonths1").Text = "3";
-        }
-
         private static DropDownButton Button(string name)
         {
             return Ui.Find<DropDownButton>(FrmEdit.Instance, name);
-        }
-
-        private static T Open<T>(FrmMain main, string caption) where T : Form
-        {
-            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == caption).PerformClick();
-            return main.MdiChildren.OfType<T>().Single();
         }
 
         private static string[] Printed()
@@ -56,12 +40,12 @@ namespace Avatar.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start();
-                FrmCompany company = Open<FrmCompany>(main, "公司抬头");
+                FrmCompany company = Ui.Open<FrmCompany>(main, "公司抬头");
                 Ui.Find<TextEdit>(company, "txtCompany").Text = "阳光物业公司";
                 Ui.Find<SimpleButton>(company, "btnSave").PerformClick();
                 company.Close();
 
-                Fill();
+                Ui.FillReceipt("101", "1.5");
                 Button("btnAdd_Print").PerformClick();
                 string[] printed = Printed();
                 foreach (string text in new[] { "阳光物业公司", "单号：000001", "物业：P1", "房号：101", "业主：张三", "面积：88.5", "398.25", "合计：398.25", "大写：叁佰玖拾捌元贰角伍分" })
@@ -74,7 +58,7 @@ namespace Avatar.Tests
                     if (form.Text.StartsWith("Preview")) shown = form.Controls.Cast<Control>().Select(c => c.Text).ToList();
                     return false;
                 };
-                Fill();
+                Ui.FillReceipt("101", "1.5");
                 Button("btnAdd_Preview").PerformClick();
                 Assert.NotNull(shown);
                 foreach (string text in new[] { "阳光物业公司", "单号：000002", "合计：398.25", "大写：叁佰玖拾捌元贰角伍分" })
@@ -90,12 +74,12 @@ namespace Avatar.Tests
             {
                 Start();
                 DBHelper.Execute("update tb_Template set IsDefault = @p0", "False");
-                Fill();
+                Ui.FillReceipt("101", "1.5");
                 Button("btnAdd_Print").PerformClick();
                 Assert.Contains("没有默认模板，请在【模板管理】中设置！", Ui.Messages);
 
                 DBHelper.Execute("update tb_Template set IsDefault = @p0, FileName = @p1", "True", "Missing.frx");
-                Fill();
+                Ui.FillReceipt("101", "1.5");
                 Button("btnAdd_Preview").PerformClick();
                 Assert.Contains(Ui.Messages, m => m.StartsWith("打印失败"));
                 Assert.False(Directory.Exists(PrintFolder));
@@ -111,7 +95,7 @@ namespace Avatar.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start();
-                FrmTemplate templates = Open<FrmTemplate>(main, "模板管理");
+                FrmTemplate templates = Ui.Open<FrmTemplate>(main, "模板管理");
                 GridView view = (GridView)Ui.Find<GridControl>(templates, "gridControl1").MainView;
                 LinkCollection menu = Button("btnAdd_Print").DropDownControl.ItemLinks;
                 Func<string[]> marks = () => Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["Title"] + (string)view.GetDataRow(i)["DefaultMark"]).ToArray();
@@ -126,11 +110,11 @@ namespace Avatar.Tests
                 Ui.Find<SimpleButton>(templates, "btnDefault").PerformClick();
                 Assert.Equal(new[] { "第二模板√", "默认模板" }, marks());
                 Assert.Equal(new[] { "第二模板√", "默认模板" }, items());
-                Fill();
+                Ui.FillReceipt("101", "1.5");
                 Button("btnAdd_Print").PerformClick();
                 Assert.Equal(new[] { "第二模板 000001" }, Printed());
 
-                Fill();
+                Ui.FillReceipt("101", "1.5");
                 Button("btnAdd_Print").ShowDropDown();
                 menu.Single(l => l.Item.Caption == "默认模板").Item.PerformClick();
                 Assert.Equal(new[] { "第二模板", "默认模板√" }, items());

@@ -46,11 +46,6 @@ namespace Avatar.Tests
             Type("cbbRoomNo", room);
         }
 
-        private static void Click(Control form, string name)
-        {
-            Ui.Find<SimpleButton>(form, name).PerformClick();
-        }
-
         private static object[] Column(string sql)
         {
             return DBHelper.GetDataTable(sql).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
@@ -64,11 +59,8 @@ namespace Avatar.Tests
         /// <summary>Saves a receipt for the room with fee line 1 at the price per square metre for 3 months.</summary>
         private static void AddReceipt(string room, string price)
         {
-            PickRoom("P1", room);
-            Type("cbbUnit1", "平方");
-            Type("txtPrice1", price);
-            Type("txtMonths1", "3");
-            Click(FrmEdit.Instance, "btnAdd");
+            Ui.FillReceipt(room, price);
+            Ui.Click(FrmEdit.Instance, "btnAdd");
         }
 
         [Fact]
@@ -122,7 +114,7 @@ namespace Avatar.Tests
                 Seed();
                 Ui.StartMain();
                 PickRoom("P1", "101");
-                Click(FrmEdit.Instance, "btnAdd");
+                Ui.Click(FrmEdit.Instance, "btnAdd");
                 Assert.Equal("合计金额不能小于或等于 0 ，\n\n 填写下面的单据明细会自动计算出合计金额！", Ui.Messages.Last());
                 Assert.Equal(0L, Column("select count(*) from tb_ReceiptMain")[0]);
                 Assert.Equal("000001", FrmEdit.Instance.lblReceiptNo.Text);
@@ -156,7 +148,7 @@ namespace Avatar.Tests
                 AddReceipt("102", "1");
                 GridView list = View(FrmList.Instance, "gcReceiptMain");
                 list.FocusedRowHandle = 1;
-                Click(FrmList.Instance, "btnEdit");
+                Ui.Click(FrmList.Instance, "btnEdit");
 
                 Assert.True(FrmEdit.Instance.btnEdit.Enabled);
                 Assert.Equal("修改单据", TabText(main));
@@ -189,7 +181,7 @@ namespace Avatar.Tests
                 AddReceipt("102", "1");
                 GridView list = View(FrmList.Instance, "gcReceiptMain");
                 list.FocusedRowHandle = 1;
-                Click(FrmList.Instance, "btnDelete");
+                Ui.Click(FrmList.Instance, "btnDelete");
                 Assert.Equal(new object[] { "000002" }, Column("select ReceiptNo from tb_ReceiptMain where IsDeleted = 0"));
                 Assert.Equal(1, list.RowCount);
 
@@ -198,15 +190,15 @@ namespace Avatar.Tests
                 GridView deleted = View(bin, "gcDeleted");
                 Assert.Equal("000001", deleted.GetDataRow(0)["ReceiptNo"]);
                 Assert.Equal(1, deleted.RowCount);
-                Click(bin, "btnRestore");
+                Ui.Click(bin, "btnRestore");
                 Assert.Equal(0, deleted.RowCount);
                 Assert.Equal(new object[] { "000002", "000001" }, new[] { list.GetDataRow(0)["ReceiptNo"], list.GetDataRow(1)["ReceiptNo"] });
 
                 list.FocusedRowHandle = 0;
-                Click(FrmList.Instance, "btnDelete");
+                Ui.Click(FrmList.Instance, "btnDelete");
                 bin.Close();
                 bin = OpenRecycleBin(main);
-                Click(bin, "btnRemove");
+                Ui.Click(bin, "btnRemove");
                 Assert.Equal(0, View(bin, "gcDeleted").RowCount);
                 Assert.Equal(new object[] { "000001" }, Column("select ReceiptNo from tb_ReceiptMain"));
             });
@@ -225,11 +217,11 @@ namespace Avatar.Tests
                 list.FocusedRowHandle = 1;
                 string id = Convert.ToString(list.GetDataRow(1)["Id"]);
                 ReceiptMain.Id = null;
-                Click(FrmList.Instance, "btnPreview");
+                Ui.Click(FrmList.Instance, "btnPreview");
                 Assert.Equal(id, ReceiptMain.Id);
                 Assert.True(ALLHelper.IsPreview);
                 list.FocusedRowHandle = 0;
-                Click(FrmList.Instance, "btnPrint");
+                Ui.Click(FrmList.Instance, "btnPrint");
                 Assert.Equal(Convert.ToString(list.GetDataRow(0)["Id"]), ReceiptMain.Id);
                 Assert.False(ALLHelper.IsPreview);
             });
@@ -303,7 +295,7 @@ namespace Avatar.Tests
                 PickRoom("P1", "101");
                 Type("cbbUnit2", "平方");
                 Type("txtPrice2", "2.5");
-                Click(FrmEdit.Instance, "btnClean");
+                Ui.Click(FrmEdit.Instance, "btnClean");
                 Assert.Equal("已清空！", Ui.Messages.Last());
                 Assert.Equal(new[] { "", "", "", "P1" }, new[] { Text("cbbRoomNo"), Text("txtProprietor"), Text("txtArea"), Text("cbbPropertyName") });
 

@@ -20,28 +20,11 @@ namespace Avatar.Tests
             return main;
         }
 
-        /// <summary>Opens a screen from the main menu as the user does.</summary>
-        private static T Open<T>(FrmMain main, string caption) where T : Form
-        {
-            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == caption).PerformClick();
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
-        private static void Click(Control form, string button)
-        {
-            Ui.Find<SimpleButton>(form, button).PerformClick();
-        }
-
         /// <summary>Room 101 of P1, 平方, price 1.5, 3 months, saved with 开单.</summary>
         private static void SaveReceipt()
         {
-            FrmEdit edit = FrmEdit.Instance;
-            Ui.Find<GridLookUpEdit>(edit, "cbbPropertyName").Text = "P1";
-            Ui.Find<GridLookUpEdit>(edit, "cbbRoomNo").Text = "101";
-            Ui.Find<ComboBoxEdit>(edit, "cbbUnit1").Text = "平方";
-            Ui.Find<TextEdit>(edit, "txtPrice1").Text = "1.5";
-            Ui.Find<TextEdit>(edit, "txtMonths1").Text = "3";
-            Click(edit, "btnAdd");
+            Ui.FillReceipt("101", "1.5");
+            Ui.Click(FrmEdit.Instance, "btnAdd");
         }
 
         private static DataRow LastReceipt()
@@ -60,10 +43,10 @@ namespace Avatar.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start();
-                FrmSetting setting = Open<FrmSetting>(main, "系统设置");
+                FrmSetting setting = Ui.Open<FrmSetting>(main, "系统设置");
                 Assert.Equal("2", Ui.Find<ComboBoxEdit>(setting, "cbbDecimals").Text);
                 Ui.Find<ComboBoxEdit>(setting, "cbbDecimals").Text = "1";
-                Click(setting, "btnSave");
+                Ui.Click(setting, "btnSave");
                 SaveReceipt();
                 DataRow row = LastReceipt();
                 Assert.Equal("398.3", row["SubTotal1"]);
@@ -77,10 +60,10 @@ namespace Avatar.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start();
-                FrmTranslate translate = Open<FrmTranslate>(main, "数据字典");
+                FrmTranslate translate = Ui.Open<FrmTranslate>(main, "数据字典");
                 Ui.Find<TextEdit>(translate, "txtCaption").Text = "公共照明费";
                 Ui.Find<TextEdit>(translate, "txtContent").Text = "路灯费";
-                Click(translate, "btnAdd");
+                Ui.Click(translate, "btnAdd");
                 Assert.True(Shows(FrmEdit.Instance, "路灯费"));
                 Assert.False(Shows(FrmEdit.Instance, "公共照明费"));
                 SaveReceipt();
@@ -94,32 +77,32 @@ namespace Avatar.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start();
-                FrmTranslate translate = Open<FrmTranslate>(main, "数据字典");
+                FrmTranslate translate = Ui.Open<FrmTranslate>(main, "数据字典");
                 TextEdit caption = Ui.Find<TextEdit>(translate, "txtCaption");
                 TextEdit content = Ui.Find<TextEdit>(translate, "txtContent");
-                Click(translate, "btnEdit");
-                Click(translate, "btnAdd");
+                Ui.Click(translate, "btnEdit");
+                Ui.Click(translate, "btnAdd");
                 caption.Text = "单据统计";
                 content.Text = "收费统计";
-                Click(translate, "btnAdd");
+                Ui.Click(translate, "btnAdd");
                 Assert.Contains(main.MainMenuStrip.Items.Cast<ToolStripItem>(), i => i.Text == "收费统计");
 
                 caption.Text = "单据统计";
                 content.Text = "统计";
-                Click(translate, "btnAdd");
+                Ui.Click(translate, "btnAdd");
                 caption.Text = "公共照明费";
                 content.Text = "路灯费";
-                Click(translate, "btnAdd");
+                Ui.Click(translate, "btnAdd");
                 Assert.Equal(new[] { "请先选择一条记录！", "请输入原标题和显示标题！", "该原标题已存在！" }, Ui.Messages);
 
                 var view = Ui.Find<GridControl>(translate, "gridControl1").DefaultView;
                 view.FocusedRowHandle = 1;
                 Assert.Equal("公共照明费", caption.Text);
                 content.Text = "照明费";
-                Click(translate, "btnEdit");
+                Ui.Click(translate, "btnEdit");
                 Assert.True(Shows(FrmEdit.Instance, "照明费"));
                 view.FocusedRowHandle = 1;
-                Click(translate, "btnDelete");
+                Ui.Click(translate, "btnDelete");
                 Assert.True(Shows(FrmEdit.Instance, "公共照明费"));
                 Assert.False(Shows(FrmEdit.Instance, "照明费"));
             });
@@ -131,10 +114,10 @@ namespace Avatar.Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start();
-                FrmReceiptNo receiptNo = Open<FrmReceiptNo>(main, "单据编号");
+                FrmReceiptNo receiptNo = Ui.Open<FrmReceiptNo>(main, "单据编号");
                 Ui.Find<TextEdit>(receiptNo, "txtPrefix").Text = "SF";
                 Ui.Find<ComboBoxEdit>(receiptNo, "cbbDigits").Text = "4";
-                Click(receiptNo, "btnSave");
+                Ui.Click(receiptNo, "btnSave");
                 Assert.Equal("SF0001", FrmEdit.Instance.lblReceiptNo.Text);
 
                 DBHelper.Execute("insert into tb_ReceiptMain (ReceiptNo, Total) values ('SF0001', '1')");
@@ -158,16 +141,16 @@ namespace Avatar.Tests
                 DBHelper.Execute(sql, "5", "P1", "2024-02-29 23:59:59", "9", 0);
                 DBHelper.Execute(sql, "6", "P1", "2024-04-01 00:00:00", "9", 0);
 
-                FrmStat stat = Open<FrmStat>(main, "单据统计");
+                FrmStat stat = Ui.Open<FrmStat>(main, "单据统计");
                 Ui.Find<DateEdit>(stat, "deBeginDate").DateTime = new DateTime(2024, 3, 1);
                 Ui.Find<DateEdit>(stat, "deEndDate").DateTime = new DateTime(2024, 3, 31);
-                Click(stat, "btnStat");
+                Ui.Click(stat, "btnStat");
                 var dt = (DataTable)Ui.Find<GridControl>(stat, "gridControl1").DataSource;
                 Assert.Equal(new[] { "P1 2 300.30", "P2 1 50.00" }, dt.Rows.Cast<DataRow>().Select(r => r["PropertyName"] + " " + r["ReceiptCount"] + " " + r["TotalMoney"]));
                 Assert.Equal("合计：单据 3 张，金额 350.30", Ui.Find<LabelControl>(stat, "lblTotal").Text);
 
                 Ui.Find<DateEdit>(stat, "deEndDate").Text = "";
-                Click(stat, "btnStat");
+                Ui.Click(stat, "btnStat");
                 Assert.Equal(new[] { "请选择起始日期和结束日期！" }, Ui.Messages);
             });
         }

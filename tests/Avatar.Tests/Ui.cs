@@ -139,6 +139,38 @@ namespace Avatar.Tests
             item.PerformClick();
         }
 
+        /// <summary>Opens a screen through the main menu, as a user does, and returns it.</summary>
+        public static T Open<T>(FrmMain main, string caption) where T : Form
+        {
+            foreach (ToolStripMenuItem top in main.MainMenuStrip.Items.OfType<ToolStripMenuItem>())
+            {
+                top.ShowDropDown();
+                ToolStripMenuItem item = top.Text == caption ? top : top.DropDownItems.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == caption);
+                top.HideDropDown();
+                if (item == null) continue;
+                item.PerformClick();
+                break;
+            }
+            T form = main.MdiChildren.OfType<T>().Last();
+            Assert.True(form.Visible);
+            return form;
+        }
+
+        public static void Click(Control form, string name)
+        {
+            Find<SimpleButton>(form, name).PerformClick();
+        }
+
+        /// <summary>Fills the editor for a room of property P1: fee line 1 at the price per square metre for 3 months.</summary>
+        public static void FillReceipt(string room, string price)
+        {
+            Find<GridLookUpEdit>(FrmEdit.Instance, "cbbPropertyName").Text = "P1";
+            Find<GridLookUpEdit>(FrmEdit.Instance, "cbbRoomNo").Text = room;
+            Find<ComboBoxEdit>(FrmEdit.Instance, "cbbUnit1").Text = "平方";
+            Find<TextEdit>(FrmEdit.Instance, "txtPrice1").Text = price;
+            Find<TextEdit>(FrmEdit.Instance, "txtMonths1").Text = "3";
+        }
+
         /// <summary>
         /// Logs in as admin and opens the main window as the program does, answering the
         /// registration dialog by closing it; returns when both tabs are open.
