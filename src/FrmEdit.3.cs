@@ -15,6 +15,15 @@ namespace Avatar
             return value == null ? string.Empty : value.ToString().Replace("'", "''");
         }
 
+        /// <summary>
+        /// Adds the value to fValues and returns its parameter name in the SQL.
+        /// </summary>
+        private string Param(object value)
+        {
+            fValues.Add(value);
+            return "@p" + (fValues.Count - 1);
+        }
+
         public StringBuilder AddReceiptMain()
         {
             StringBuilder stringBuilder = new StringBuilder();

@@ -12,18 +12,19 @@ namespace Avatar
         private System.Text.StringBuilder EditReceiptMain()
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            fValues.Clear();
             sb.Append(" update tb_ReceiptMain set ");
             sb.Append(" BeginDate       ='" + ReceiptMain.BeginDate  + "',");
             sb.Append(" EndDate         ='" + ReceiptMain.EndDate  + "',");
-            sb.Append(" PropertyName    ='" + Property.PropertyName  + "',");
-            sb.Append(" PropertyAddress ='" + Property.PropertyAddress  + "',");
-            sb.Append(" RoomNo          ='" + Realty.RoomNo  + "',");
-            sb.Append(" Proprietor      ='" + Realty.Proprietor  + "',");
+            sb.Append(" PropertyName    =" + Param(Property.PropertyName) + ",");
+            sb.Append(" PropertyAddress =" + Param(Property.PropertyAddress) + ",");
+            sb.Append(" RoomNo          =" + Param(Realty.RoomNo) + ",");
+            sb.Append(" Proprietor      =" + Param(Realty.Proprietor) + ",");
             sb.Append(" Area            ='" + Realty.Area  + "',");
 
-            sb.Append(" Item1           ='" + ReceiptMain.Item1  + "',");
+            sb.Append(" Item1           =" + Param(ReceiptMain.Item1) + ",");
             sb.Append(" Price1          ='" + ReceiptMain.Price1.ToString()  + "',");
-            sb.Append(" Unit1           ='" + ReceiptMain.Unit1  + "',");
+            sb.Append(" Unit1           =" + Param(ReceiptMain.Unit1) + ",");
             sb.Append(" Months1         ='" + ReceiptMain.Months1.ToString()  + "',");
             sb.Append(" Area1           ='" + ReceiptMain.Area1.ToString()  + "',");
             sb.Append(" SubTotal1       ='" + ReceiptMain.SubTotal1.ToString()  + "',");
@@ -43,9 +44,9 @@ namespace Avatar
             sb.Append(" SubTotal1_2     ='" + ReceiptMain.SubTotal1_2  + "',");
             sb.Append(" SubTotal1_3     ='" + ReceiptMain.SubTotal1_3  + "',");
 
-            sb.Append(" Item2           ='" + ReceiptMain.Item2  + "',");
+            sb.Append(" Item2           =" + Param(ReceiptMain.Item2) + ",");
             sb.Append(" Price2          ='" + ReceiptMain.Price2.ToString()  + "',");
-            sb.Append(" Unit2           ='" + ReceiptMain.Unit2  + "',");
+            sb.Append(" Unit2           =" + Param(ReceiptMain.Unit2) + ",");
             sb.Append(" Months2         ='" + ReceiptMain.Months2.ToString()  + "',");
             sb.Append(" Area2           ='" + ReceiptMain.Area2.ToString()  + "',");
             sb.Append(" SubTotal2       ='" + ReceiptMain.SubTotal2.ToString()  + "',");
@@ -65,9 +66,9 @@ namespace Avatar
             sb.Append(" SubTotal2_2     ='" + ReceiptMain.SubTotal2_2  + "',");
             sb.Append(" SubTotal2_3     ='" + ReceiptMain.SubTotal2_3  + "',");
 
-            sb.Append(" Item3           ='" + ReceiptMain.Item3  + "',");
+            sb.Append(" Item3           =" + Param(ReceiptMain.Item3) + ",");
             sb.Append(" Price3          ='" + ReceiptMain.Price3.ToString()  + "',");
-            sb.Append(" Unit3           ='" + ReceiptMain.Unit3  + "',");
+            sb.Append(" Unit3           =" + Param(ReceiptMain.Unit3) + ",");
             sb.Append(" Months3         ='" + ReceiptMain.Months3.ToString()  + "',");
             sb.Append(" Area3           ='" + ReceiptMain.Area3.ToString()  + "',");
             sb.Append(" SubTotal3       ='" + ReceiptMain.SubTotal3.ToString()  + "',");
@@ -87,9 +88,9 @@ namespace Avatar
             sb.Append(" SubTotal3_2     ='" + ReceiptMain.SubTotal3_2  + "',");
             sb.Append(" SubTotal3_3     ='" + ReceiptMain.SubTotal3_3  + "',");
 
-            sb.Append(" Item4           ='" + ReceiptMain.Item4  + "',");
+            sb.Append(" Item4           =" + Param(ReceiptMain.Item4) + ",");
             sb.Append(" Price4          ='" + ReceiptMain.Price4.ToString()  + "',");
-            sb.Append(" Unit4           ='" + ReceiptMain.Unit4  + "',");
+            sb.Append(" Unit4           =" + Param(ReceiptMain.Unit4) + ",");
             sb.Append(" Months4         ='" + ReceiptMain.Months4.ToString()  + "',");
             sb.Append(" Area4           ='" + ReceiptMain.Area4.ToString()  + "',");
             sb.Append(" SubTotal4       ='" + ReceiptMain.SubTotal4.ToString()  + "',");
@@ -172,9 +173,9 @@ namespace Avatar
             sb.Append(" HotWaterFee_2    ='" + ReceiptMain.HotWaterFee_2  + "',");
             sb.Append(" HotWaterFee_3    ='" + ReceiptMain.HotWaterFee_3  + "',");
 
-            sb.Append(" Payee            ='" + ReceiptMain.Payee  + "',");
-            sb.Append(" Paytype          ='" + ReceiptMain.Paytype  + "',");
-            sb.Append(" Remark           ='" + ReceiptMain.Remark  + "',");
+            sb.Append(" Payee            =" + Param(ReceiptMain.Payee) + ",");
+            sb.Append(" Paytype          =" + Param(ReceiptMain.Paytype) + ",");
+            sb.Append(" Remark           =" + Param(ReceiptMain.Remark) + ",");
 
             sb.Append(" Total            ='" + ReceiptMain.Total.ToString()  + "',");
             sb.Append(" TotalBig         ='" + ReceiptMain.TotalBig  + "',");
@@ -195,7 +196,7 @@ namespace Avatar
             sb.Append(" Total_3          ='" + ReceiptMain.Total_3  + "',");
 
             sb.Append(" DataEditCount    = DataEditCount + 1, ");
-            sb.Append(" DataLastEditor   ='" + ReceiptMain.DataLastEditor  + "',");
+            sb.Append(" DataLastEditor   =" + Param(ReceiptMain.DataLastEditor) + ",");
             sb.Append(" DataLastEditTime ='" + ReceiptMain.DataLastEditTime  + "'");
             sb.Append(" where Id         =" + ReceiptMain.Id + ";");
 
@@ -399,7 +400,7 @@ namespace Avatar
             fSQL.Append(EditReceiptMain());
             if (fSQL.Length > 0)
             {
-                ALLHelper.IsSaveSuccess = DBHelper.Insert(fSQL);
+                ALLHelper.IsSaveSuccess = DBHelper.Insert(fSQL, fValues.ToArray());
 
                 if (ALLHelper.IsSaveSuccess)
                 {

@@ -133,10 +133,13 @@ namespace Avatar
                 ReceiptMain.ElecPrice = Convert.ToDecimal("0" + txtElecPrice.Text);
                 // Usage is the fee divided by the unit price, rounded to Setting.Decimals with
                 // midpoints away from zero. A fee of 10 at price 3 with 2 decimals gives 3.33, and
-                // 2.345 rounds to 2.35. A zero or blank price throws here, so the catch below also
-                // skips the total update.
-                ReceiptMain.ElecUse = Math.Round(ReceiptMain.ElecFee / ReceiptMain.ElecPrice, Setting.Decimals, MidpointRounding.AwayFromZero);
-                txtElecUse.Text = ReceiptMain.ElecUse.ToString();
+                // 2.345 rounds to 2.35. A zero or blank price gives no usage: the usage box keeps
+                // its value and the total is still updated.
+                if (ReceiptMain.ElecPrice != 0)
+                {
+                    ReceiptMain.ElecUse = Math.Round(ReceiptMain.ElecFee / ReceiptMain.ElecPrice, Setting.Decimals, MidpointRounding.AwayFromZero);
+                    txtElecUse.Text = ReceiptMain.ElecUse.ToString();
+                }
                 ReceiptMain.SubTotal1 = Convert.ToDecimal("0" + txtSubTotal1.Text);
                 ReceiptMain.SubTotal2 = Convert.ToDecimal("0" + txtSubTotal2.Text);
                 ReceiptMain.SubTotal3 = Convert.ToDecimal("0" + txtSubTotal3.Text);
@@ -158,10 +161,13 @@ namespace Avatar
             {
                 ReceiptMain.WaterFee = Convert.ToDecimal("0" + txtWaterFee.Text);
                 ReceiptMain.WaterPrice = Convert.ToDecimal("0" + txtWaterPrice.Text);
-                // Same fee-to-usage rule as electricity: a zero price stops both the usage and the
-                // total from updating.
-                ReceiptMain.WaterUse = Math.Round(ReceiptMain.WaterFee / ReceiptMain.WaterPrice, Setting.Decimals, MidpointRounding.AwayFromZero);
-                txtWaterUse.Text = ReceiptMain.WaterUse.ToString();
+                // Same fee-to-usage rule as electricity: a zero price leaves the usage box as it
+                // is, and the total is still updated.
+                if (ReceiptMain.WaterPrice != 0)
+                {
+                    ReceiptMain.WaterUse = Math.Round(ReceiptMain.WaterFee / ReceiptMain.WaterPrice, Setting.Decimals, MidpointRounding.AwayFromZero);
+                    txtWaterUse.Text = ReceiptMain.WaterUse.ToString();
+                }
                 ReceiptMain.SubTotal1 = Convert.ToDecimal("0" + txtSubTotal1.Text);
                 ReceiptMain.SubTotal2 = Convert.ToDecimal("0" + txtSubTotal2.Text);
                 ReceiptMain.SubTotal3 = Convert.ToDecimal("0" + txtSubTotal3.Text);
@@ -181,10 +187,13 @@ namespace Avatar
             {
                 ReceiptMain.HotWaterFee = Convert.ToDecimal("0" + txtHotWaterFee.Text);
                 ReceiptMain.HotWaterPrice = Convert.ToDecimal("0" + txtHotWaterPrice.Text);
-                // Same fee-to-usage rule as electricity: a zero price stops both the usage and the
-                // total from updating.
-                ReceiptMain.HotWaterUse = Math.Round(ReceiptMain.HotWaterFee / ReceiptMain.HotWaterPrice, Setting.Decimals, MidpointRounding.AwayFromZero);
-                txtHotWaterUse.Text = ReceiptMain.HotWaterUse.ToString();
+                // Same fee-to-usage rule as electricity: a zero price leaves the usage box as it
+                // is, and the total is still updated.
+                if (ReceiptMain.HotWaterPrice != 0)
+                {
+                    ReceiptMain.HotWaterUse = Math.Round(ReceiptMain.HotWaterFee / ReceiptMain.HotWaterPrice, Setting.Decimals, MidpointRounding.AwayFromZero);
+                    txtHotWaterUse.Text = ReceiptMain.HotWaterUse.ToString();
+                }
                 ReceiptMain.SubTotal1 = Convert.ToDecimal("0" + txtSubTotal1.Text);
                 ReceiptMain.SubTotal2 = Convert.ToDecimal("0" + txtSubTotal2.Text);
                 ReceiptMain.SubTotal3 = Convert.ToDecimal("0" + txtSubTotal3.Text);

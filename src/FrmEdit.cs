@@ -21,6 +21,9 @@ namespace Avatar
 		//设置查询语句
 		private StringBuilder fSQL = new StringBuilder();
 
+		//查询语句的参数值，依次对应 @p0、@p1 ...
+		private System.Collections.Generic.List<object> fValues = new System.Collections.Generic.List<object>();
+
 		private IContainer components = null;
 
 		public FrmEdit()

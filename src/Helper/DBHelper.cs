@@ -69,9 +69,9 @@ namespace Avatar
             return dt;
         }
 
-        public static bool Insert(StringBuilder sql)
+        public static bool Insert(StringBuilder sql, params object[] values)
         {
-            return Execute(sql.ToString());
+            return Execute(sql.ToString(), values);
         }
 
         public static bool Update(StringBuilder sql)

@@ -155,12 +155,13 @@ namespace Avatar.Tests
                 Assert.Equal(new[] { "000001", "101", "Zhang", "1.5", "398.25" },
                     new[] { FrmEdit.Instance.lblReceiptNo.Text, Text("cbbRoomNo"), Text("txtProprietor"), Text("txtPrice1"), Text("txtTotal") });
                 Type("txtPrice1", "2");
+                Type("cbbRemark", "it's paid");
                 FrmEdit.Instance.btnEdit.PerformClick();
 
                 Assert.Equal("修改成功！", Ui.Messages.Last());
                 DataRow row = DBHelper.GetDataTable("select * from tb_ReceiptMain where ReceiptNo = '000001'").Rows[0];
-                Assert.Equal(new[] { "2", "531.0", "伍佰叁拾壹元整", "1", "admin" },
-                    new[] { "Price1", "Total", "TotalBig", "DataEditCount", "DataLastEditor" }.Select(c => Convert.ToString(row[c])));
+                Assert.Equal(new[] { "2", "531.0", "伍佰叁拾壹元整", "1", "admin", "it's paid" },
+                    new[] { "Price1", "Total", "TotalBig", "DataEditCount", "DataLastEditor", "Remark" }.Select(c => Convert.ToString(row[c])));
                 Assert.False(string.IsNullOrEmpty(Convert.ToString(row["DataLastEditTime"])));
                 Assert.Equal(2L, Column("select count(*) from tb_ReceiptMain")[0]);
                 Assert.False(FrmEdit.Instance.btnEdit.Enabled);
@@ -257,7 +258,7 @@ namespace Avatar.Tests
                 Type("txtWaterPrice", "0");
                 Type("txtWaterFee", "5");
                 KeyUp("txtWaterFee");
-                Assert.Equal(new[] { "0", "10.13" }, new[] { Text("txtWaterUse"), Text("txtTotal") });
+                Assert.Equal(new[] { "0", "15.13" }, new[] { Text("txtWaterUse"), Text("txtTotal") });
 
                 Setting.Decimals = 1;
                 Type("txtPrice1", "1.25");
