@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace Avatar
 {
-    // Avatar.FrmEdit
     public partial class FrmEdit : XtraForm
     {
         private static string EscapeSql(object value)
