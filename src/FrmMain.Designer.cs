@@ -56,7 +56,7 @@ namespace Avatar
             this.barBtnBackupPath = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnCreateShortCut = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnSetting = new DevExpress.XtraBars.BarButtonItem();
-            this.barBtnTransplate = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnTranslate = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnCompany = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnReceiptNo = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnReceiptStatus = new DevExpress.XtraBars.BarButtonItem();
@@ -128,7 +128,7 @@ namespace Avatar
             this.barBtnBackupPath,
             this.barBtnCreateShortCut,
             this.barBtnSystem,
-            this.barBtnTransplate,
+            this.barBtnTranslate,
             this.barBtnCompany,
             this.barBtnReceiptStatus,
             this.barBtnTemplate,
@@ -233,7 +233,7 @@ namespace Avatar
             new DevExpress.XtraBars.LinkPersistInfo(this.skinDropDown),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnSystem),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnSetting),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnTransplate),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnTranslate),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnCompany),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnReceiptNo),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnReceiptStatus),
@@ -339,17 +339,17 @@ namespace Avatar
             this.barBtnSetting.Name = "barBtnSetting";
             this.barBtnSetting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnSetting_ItemClick);
             // 
-            // barBtnTransplate
+            // barBtnTranslate
             // 
-            this.barBtnTransplate.AccessibleName = "";
-            this.barBtnTransplate.ActAsDropDown = true;
-            this.barBtnTransplate.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Left;
-            this.barBtnTransplate.Caption = "数据字典";
-            this.barBtnTransplate.Hint = null;
-            this.barBtnTransplate.Id = 25;
-            this.barBtnTransplate.Name = "barBtnTransplate";
-            this.barBtnTransplate.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.barBtnTransplate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnTransplate_ItemClick);
+            this.barBtnTranslate.AccessibleName = "";
+            this.barBtnTranslate.ActAsDropDown = true;
+            this.barBtnTranslate.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Left;
+            this.barBtnTranslate.Caption = "数据字典";
+            this.barBtnTranslate.Hint = null;
+            this.barBtnTranslate.Id = 25;
+            this.barBtnTranslate.Name = "barBtnTranslate";
+            this.barBtnTranslate.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.barBtnTranslate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnTranslate_ItemClick);
             // 
             // barBtnCompany
             // 
@@ -639,7 +639,7 @@ namespace Avatar
         private DevExpress.XtraBars.BarButtonItem barBtnEditPassword;
         private DevExpress.XtraBars.BarButtonItem barBtnBackupPath;
         private DevExpress.XtraBars.BarButtonItem barBtnCreateShortCut;
-        private DevExpress.XtraBars.BarButtonItem barBtnTransplate;
+        private DevExpress.XtraBars.BarButtonItem barBtnTranslate;
         private DevExpress.XtraBars.BarButtonItem barBtnCompany;
         private DevExpress.XtraBars.BarButtonItem barBtnReceiptNo;
         private DevExpress.XtraBars.BarButtonItem barBtnReceiptStatus;

@@ -199,7 +199,7 @@ namespace Avatar
             frmSetting.Show();
         }
 
-        private void barBtnTransplate_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnTranslate_ItemClick(object sender, ItemClickEventArgs e)
         {
             FrmTranslate frmTranslate = new FrmTranslate();
             frmTranslate.MdiParent = this;
